@@ -32,7 +32,7 @@ namespace GaltaRen
             catch (Exception EX)
             {
                 Ex = EX;
-                WriteDebugInfo(Microsoft.VisualBasic.Information.Err().ToString());
+                WriteDebugInfo(Ex.ToString());
             }
             WriteDebugInfo("GetOutlookInstance: " + result.ToString());
             return result;

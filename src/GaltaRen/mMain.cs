@@ -57,7 +57,7 @@ namespace GaltaRen
             catch (Exception EX)
             {
                 Ex = EX;
-                WriteDebugInfo(Microsoft.VisualBasic.Information.Err().ToString());
+                WriteDebugInfo(Ex.ToString());
             }
             WriteDebugInfo("LEAP ZIP Logging Files completed at: " + System.DateTime.Now);
             WriteDebugInfo("LEAP ZIP Logging Files:" + result.ToString());
@@ -112,7 +112,7 @@ namespace GaltaRen
             catch (Exception EX)
             {
                 Ex = EX;
-                WriteDebugInfo(Microsoft.VisualBasic.Information.Err().ToString());
+                WriteDebugInfo(Ex.ToString());
             }
             WriteDebugInfo("CleanUpLoggingDirectory: " + result.ToString());
             return result;
@@ -169,7 +169,7 @@ namespace GaltaRen
             catch (Exception EX)
             {
                 Ex = EX;
-                WriteDebugInfo(Microsoft.VisualBasic.Information.Err().ToString());
+                WriteDebugInfo(Ex.ToString());
             }
             WriteDebugInfo("CreateZIPFile: " + result.ToString());
             return result;
@@ -273,12 +273,6 @@ namespace GaltaRen
                         // already sent.
                         m_oOutlookApplication.ActiveExplorer().CommandBars.FindControl((1), (7095)).Execute();
                     }
-                    // Outlook is closed only when it was not running before GetOutlookInstance
-                    // started it, which leaves a user's open session in place.
-                    if ((m_bOutlookRunning == false))
-                    {
-                        m_oOutlookApplication.Quit();
-                    }
                     result = FunctionResult.Success;
                 }
 
@@ -286,10 +280,16 @@ namespace GaltaRen
             catch (Exception EX)
             {
                 Ex = EX;
-                WriteDebugInfo(Microsoft.VisualBasic.Information.Err().ToString());
+                WriteDebugInfo(Ex.ToString());
             }
-            // These are cleared on both the success and the failure path, so no later call reuses
+            // Outlook is closed only when it was not running before GetOutlookInstance
+            // started it, which leaves a user's open session in place. This and the clearing
+            // below run on both the success and the failure path, so no later call reuses
             // this Outlook instance.
+            if (m_oOutlookApplication != null && (m_bOutlookRunning == false))
+            {
+                m_oOutlookApplication.Quit();
+            }
             m_oOutlookApplication = null;
             oRDOMail = null;
 

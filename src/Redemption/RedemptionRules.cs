@@ -102,8 +102,8 @@ namespace Redemption
         int Count { get; }
 
         /// <summary>
-        /// Item is a method that takes an index, so it has no separate put id; 1610743810 is never
-        /// used in this list.
+        /// Item is a method that takes an index, so it has no separate put id, and the accessors
+        /// below go on from 1610743810.
         /// </summary>
         [DispId(1610743809)]
         RDORuleAction Item([In] int Index);
@@ -112,53 +112,53 @@ namespace Redemption
         /// Each named accessor below returns the action of one kind, with a typed wrapper where
         /// that kind has extra settings.
         /// </summary>
-        [DispId(1610743811)]
+        [DispId(1610743810)]
         RDORuleActionMoveorCopy CopyToFolder { get; }
 
-        [DispId(1610743812)]
+        [DispId(1610743811)]
         RDORuleActionMoveorCopy MoveToFolder { get; }
 
-        [DispId(1610743813)]
+        [DispId(1610743812)]
         RDORuleActionSend Forward { get; }
 
-        [DispId(1610743814)]
+        [DispId(1610743813)]
         RDORuleActionSend ForwardAsAttachment { get; }
 
         /// <summary>
         /// Delete and the other plain actions expose only the base action type, because they have
         /// no settings of their own.
         /// </summary>
-        [DispId(1610743815)]
+        [DispId(1610743814)]
         RDORuleAction Delete { get; }
 
-        [DispId(1610743816)]
+        [DispId(1610743815)]
         RDORuleActionSend Redirect { get; }
 
-        [DispId(1610743817)]
+        [DispId(1610743816)]
         RDORuleActionTemplate Reply { get; }
 
-        [DispId(1610743818)]
+        [DispId(1610743817)]
         RDORuleAction DeletePermanently { get; }
 
-        [DispId(1610743819)]
+        [DispId(1610743818)]
         RDORuleActionAssignToCategory AssignToCategory { get; }
 
-        [DispId(1610743820)]
+        [DispId(1610743819)]
         RDORuleActionImportance Importance { get; }
 
-        [DispId(1610743821)]
+        [DispId(1610743820)]
         RDORuleActionSensitivity Sensitivity { get; }
 
-        [DispId(1610743822)]
+        [DispId(1610743821)]
         RDORuleAction MarkAsRead { get; }
 
-        [DispId(1610743823)]
+        [DispId(1610743822)]
         RDORuleActionDefer Defer { get; }
 
-        [DispId(1610743824)]
+        [DispId(1610743823)]
         RDORuleActionBounce Bounce { get; }
 
-        [DispId(1610743825)]
+        [DispId(1610743824)]
         RDORuleActionTag Tag { get; }
     }
 
