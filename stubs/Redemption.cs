@@ -1,4 +1,4 @@
-// Stand-in for the Redemption MAPI library: the members that mMain.cs and Special_mail.cs call,
+// Stand-in for the Redemption MAPI library: the members that mMain.cs and LogFileExtract.cs call,
 // working on a mail store kept in folders on disk. The store's root is the environment variable
 // MAPI_STORE (default <temp>/MAPIStore); each default folder is a subfolder of it, and each message
 // is a folder named by its EntryID that holds message.txt (the To and Subject lines, then the HTML

@@ -1,5 +1,5 @@
 // Stand-in for the rest of the Redemption interop library: the types that the first commit's
-// interop files and Special_mail.cs name but that nothing here calls, declared without members
+// interop files and LogFileExtract.cs name but that nothing here calls, declared without members
 // so that they build.
 namespace Redemption
 {
