@@ -11,7 +11,6 @@ namespace GaltaRen
         private static mMain.FunctionResult GetOutlookInstance()
         {
             mMain.FunctionResult result = FunctionResult.Failure;
-            Exception Ex;
 
             try
             {
@@ -20,18 +19,16 @@ namespace GaltaRen
                     m_oOutlookApplication = Microsoft.VisualBasic.Interaction.GetObject(null, "Outlook.Application");
                     m_bOutlookRunning = true;
                 }
-                catch (Exception EX)
+                catch (Exception)
                 {
-                    Ex = EX;
                     //Outlook is not running, so start it
                     m_oOutlookApplication = Microsoft.VisualBasic.Interaction.CreateObject("Outlook.Application");
                     m_bOutlookRunning = false;
                 }
                 result = FunctionResult.Success;
             }
-            catch (Exception EX)
+            catch (Exception Ex)
             {
-                Ex = EX;
                 WriteDebugInfo(Ex.ToString());
             }
             WriteDebugInfo("GetOutlookInstance: " + result.ToString());

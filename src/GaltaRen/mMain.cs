@@ -26,7 +26,6 @@ namespace GaltaRen
             FunctionResult result = FunctionResult.Failure;
             string[] args;
             string sCherwellID;
-            Exception Ex;
 
             try
             {
@@ -54,9 +53,8 @@ namespace GaltaRen
                 }
 
             }
-            catch (Exception EX)
+            catch (Exception Ex)
             {
-                Ex = EX;
                 WriteDebugInfo(Ex.ToString());
             }
             WriteDebugInfo("LEAP ZIP Logging Files completed at: " + System.DateTime.Now);
@@ -68,8 +66,6 @@ namespace GaltaRen
         {
             mMain.FunctionResult result = FunctionResult.Failure;
             string sSendFileLoggingDirectory;
-            System.IO.FileInfo oFileInfo;
-            Exception Ex;
 
             try
             {
@@ -82,9 +78,8 @@ namespace GaltaRen
 
                 // GetFiles lists only the top folder, so SentLogFiles and its contents are never
                 // picked up again.
-                foreach (System.IO.FileInfo oFileInfo_loopVariable in m_oLoggingDirectory.GetFiles())
+                foreach (System.IO.FileInfo oFileInfo in m_oLoggingDirectory.GetFiles())
                 {
-                    oFileInfo = oFileInfo_loopVariable;
                     // The ZIP just built sits in this same folder, so it is moved here too. CopyTo
                     // with overwrite and then Delete acts as a move that replaces any file of the
                     // same name already in SentLogFiles.
@@ -109,9 +104,8 @@ namespace GaltaRen
 
                 result = FunctionResult.Success;
             }
-            catch (Exception EX)
+            catch (Exception Ex)
             {
-                Ex = EX;
                 WriteDebugInfo(Ex.ToString());
             }
             WriteDebugInfo("CleanUpLoggingDirectory: " + result.ToString());
@@ -123,9 +117,6 @@ namespace GaltaRen
         {
             mMain.FunctionResult result = FunctionResult.Failure;
             string sLogFileName;
-            Ionic.Zip.ZipFile oZip = null;
-            System.IO.FileInfo oFileInfo;
-            Exception Ex;
 
             //Create the filename for the zip file - 'LEAPDiagnosticsLogFilesCCYYMMDD_HHMMSS.zip
             sLogFileName = "LEAPDiagnosticsLogFiles" + System.DateTime.Now.ToString("yyyyMMdd") + "_" + System.DateTime.Now.ToString("HHmmss") + ".ZIP";
@@ -134,11 +125,10 @@ namespace GaltaRen
                 //Define the ZIP file, Use the temp path for this
                 m_sZIPFileName = Microsoft.VisualBasic.FileIO.FileSystem.CombinePath(System.IO.Path.GetTempPath(), "LEAPDiagnosticsLogging\\" + sLogFileName);
                 //Add the log files to the ZIP file
-                using (oZip = new Ionic.Zip.ZipFile())
+                using (Ionic.Zip.ZipFile oZip = new Ionic.Zip.ZipFile())
                 {
-                    foreach (System.IO.FileInfo oFileInfo_loopVariable in m_oLoggingDirectory.GetFiles())
+                    foreach (System.IO.FileInfo oFileInfo in m_oLoggingDirectory.GetFiles())
                     {
-                        oFileInfo = oFileInfo_loopVariable;
                         //Do not add 'LEAPLogging.log'
                         if (Microsoft.VisualBasic.Strings.UCase(oFileInfo.Extension) == ".LOG" & Microsoft.VisualBasic.Strings.UCase(oFileInfo.Name) != "LEAPLOGGING.LOG")
                         {
@@ -166,9 +156,8 @@ namespace GaltaRen
                 }
 
             }
-            catch (Exception EX)
+            catch (Exception Ex)
             {
-                Ex = EX;
                 WriteDebugInfo(Ex.ToString());
             }
             WriteDebugInfo("CreateZIPFile: " + result.ToString());
@@ -184,12 +173,8 @@ namespace GaltaRen
         private static string GetCherwellID()
         {
             System.IO.DirectoryInfo oDirInfo;
-            mMain.FunctionResult result;
             string sAns;
-            System.IO.FileInfo sChildFile;
-            Exception Ex;
 
-            result = FunctionResult.Failure;
             sAns = "";
 
             try
@@ -197,9 +182,8 @@ namespace GaltaRen
                 if (System.IO.Directory.Exists(Microsoft.VisualBasic.FileIO.FileSystem.CombinePath(System.IO.Path.GetTempPath(), "LEAP\\LEAPDiagnosticsLogging\\")))
                 {
                     oDirInfo = new System.IO.DirectoryInfo(Microsoft.VisualBasic.FileIO.FileSystem.CombinePath(System.IO.Path.GetTempPath(), "LEAP\\LEAPDiagnosticsLogging\\"));
-                    foreach (System.IO.FileInfo sChildFile_loopVariable in oDirInfo.GetFiles())
+                    foreach (System.IO.FileInfo sChildFile in oDirInfo.GetFiles())
                     {
-                        sChildFile = sChildFile_loopVariable;
                         if (Microsoft.VisualBasic.Strings.Left(sChildFile.Name, 8) == "LLSCSMIN")
                         {
                             sAns = sChildFile.Name.Remove(Microsoft.VisualBasic.Strings.Len(sChildFile.Name) - 4);
@@ -208,9 +192,8 @@ namespace GaltaRen
                 }
 
             }
-            catch (Exception EX)
+            catch (Exception)
             {
-                Ex = EX;
             }
             return sAns;
 
@@ -222,7 +205,6 @@ namespace GaltaRen
             Redemption.RDOSession oRDOSession;
             FunctionResult result;
             Redemption.MAPIUtils oRDOMapiUtils;
-            Exception Ex;
             string sOutlookVersion;
 
             oRDOSession = new Redemption.RDOSessionClass();
@@ -277,9 +259,8 @@ namespace GaltaRen
                 }
 
             }
-            catch (Exception EX)
+            catch (Exception Ex)
             {
-                Ex = EX;
                 WriteDebugInfo(Ex.ToString());
             }
             // Outlook is closed only when it was not running before GetOutlookInstance
@@ -310,7 +291,7 @@ namespace GaltaRen
             {
                 System.Diagnostics.Trace.WriteLine(string.Format("[LEAP Email Log Files] {0}", sMessage));
             }
-            catch (Exception EX)
+            catch (Exception)
             {
             }
         }
