@@ -7,10 +7,10 @@ namespace GaltaRen
     static partial class mMain
     {
         const String ZIPFileName = "LEAPDiagnosticLogs.ZIP";
-        static System.IO.DirectoryInfo _m_oLoggingDirectory;
-        static String _m_sZIPFileName;
-        private static dynamic _m_oOutlookApplication;
-        private static bool _m_bOutlookRunning;
+        static System.IO.DirectoryInfo m_oLoggingDirectory;
+        static String m_sZIPFileName;
+        private static dynamic m_oOutlookApplication;
+        private static bool m_bOutlookRunning;
 
         public enum FunctionResult
         {
@@ -293,54 +293,6 @@ namespace GaltaRen
             }
             catch (Exception)
             {
-            }
-        }
-
-        private static System.IO.DirectoryInfo m_oLoggingDirectory
-        {
-            get
-            {
-                return _m_oLoggingDirectory;
-            }
-            set
-            {
-                _m_oLoggingDirectory = value;
-            }
-        }
-
-        private static string m_sZIPFileName
-        {
-            get
-            {
-                return _m_sZIPFileName;
-            }
-            set
-            {
-                _m_sZIPFileName = value;
-            }
-        }
-
-        private static dynamic m_oOutlookApplication
-        {
-            get
-            {
-                return _m_oOutlookApplication;
-            }
-            set
-            {
-                _m_oOutlookApplication = value;
-            }
-        }
-
-        private static bool m_bOutlookRunning
-        {
-            get
-            {
-                return _m_bOutlookRunning;
-            }
-            set
-            {
-                _m_bOutlookRunning = value;
             }
         }
     }
