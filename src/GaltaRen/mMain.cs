@@ -34,7 +34,7 @@ namespace GaltaRen
                 // GetCommandLineArgs puts the program path at index 0, so the first real argument
                 // is at index 1.
                 args = System.Environment.GetCommandLineArgs();
-                WriteDebugInfo("aRG cOUNT: " + (args.Count()));
+                WriteDebugInfo("aRG cOUNT: " + args.Count());
                 if (args.Length > 1)
                 {
                     sCherwellID = args[1];
@@ -71,7 +71,7 @@ namespace GaltaRen
             {
                 sSendFileLoggingDirectory = Microsoft.VisualBasic.FileIO.FileSystem.CombinePath(System.IO.Path.GetTempPath(), "LEAPDiagnosticsLogging\\SentLogFiles");
 
-                if (!(System.IO.Directory.Exists(sSendFileLoggingDirectory)))
+                if (!System.IO.Directory.Exists(sSendFileLoggingDirectory))
                 {
                     System.IO.Directory.CreateDirectory(sSendFileLoggingDirectory);
                 }
@@ -239,7 +239,7 @@ namespace GaltaRen
                     // This takes the major version as the text before the first dot, e.g.
                     // "14.0.7015.1000" gives "14". If there is no dot, InStr returns 0 and the
                     // length becomes -1, so Left throws.
-                    sOutlookVersion = (Microsoft.VisualBasic.Strings.Left(m_oOutlookApplication.Version, Microsoft.VisualBasic.Strings.InStr(1, m_oOutlookApplication.Version, ".") - 1));
+                    sOutlookVersion = Microsoft.VisualBasic.Strings.Left(m_oOutlookApplication.Version, Microsoft.VisualBasic.Strings.InStr(1, m_oOutlookApplication.Version, ".") - 1);
 
                     // Val turns the text into a number. Versions 14 and above are asked to send
                     // and receive through the MAPI namespace; earlier ones run a command-bar
@@ -253,7 +253,7 @@ namespace GaltaRen
                         // This needs an open explorer window. If ActiveExplorer returns null, the
                         // call throws, and the result stays Failure even though the mail was
                         // already sent.
-                        m_oOutlookApplication.ActiveExplorer().CommandBars.FindControl((1), (7095)).Execute();
+                        m_oOutlookApplication.ActiveExplorer().CommandBars.FindControl(1, 7095).Execute();
                     }
                     result = FunctionResult.Success;
                 }
