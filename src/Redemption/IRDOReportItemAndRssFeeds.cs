@@ -11,7 +11,7 @@ namespace Redemption
     /// changing one breaks dispatch to that member. TypeLibType 0x1040 marks the interface as dual
     /// and dispatchable.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("2689148B-BB6B-4603-8DDD-126BF33451B5"), global::System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("2689148B-BB6B-4603-8DDD-126BF33451B5"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRDOReportItem : IRDOMail
     {
         /// <summary>
@@ -137,7 +137,7 @@ namespace Redemption
     /// interfaces by one flag, and it must match the registered type library. Every property is
     /// read/write, and the getter and setter carry the same DispId.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("FF536836-E62E-497C-8AC2-3ABAB016B542"), global::System.Runtime.InteropServices.TypeLibType((short)0x10c0)]
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("FF536836-E62E-497C-8AC2-3ABAB016B542"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRDORssFeed
     {
         /// <summary>
@@ -229,7 +229,7 @@ namespace Redemption
     /// COM collection of RSS feeds. It inherits IEnumerable so foreach works through the DispId -4
     /// enumerator declared below.
     /// </summary>
-    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("4AB9A3C0-E817-4B72-A7A0-E6C4DACE897C"), global::System.Runtime.InteropServices.TypeLibType((short)0x1040)]
+    [global::System.Runtime.InteropServices.ComImport, global::System.Runtime.InteropServices.Guid("4AB9A3C0-E817-4B72-A7A0-E6C4DACE897C"), global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FDual | global::System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IRDORssFeeds : IEnumerable
     {
         // Properties

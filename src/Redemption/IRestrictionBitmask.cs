@@ -8,7 +8,7 @@ namespace Redemption
     /// COM interop view of a bitmask restriction; the Guid must match the type library, since the
     /// runtime uses it for QueryInterface and a mismatch makes the cast fail.
     /// </summary>
-    [Guid("C52D8C84-C5DD-457B-993B-04E997B330E5"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("C52D8C84-C5DD-457B-993B-04E997B330E5"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRestrictionBitmask : _IRestriction
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace Redemption
     /// COM view of a comment restriction; members re-declared with new keep their slots so calls go
     /// to this interface's vtable.
     /// </summary>
-    [Guid("205C0C08-8FD8-49E4-BC1C-8DB84092A954"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("205C0C08-8FD8-49E4-BC1C-8DB84092A954"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRestrictionComment : _IRestriction
     {
         [DispId(0x60030000)]

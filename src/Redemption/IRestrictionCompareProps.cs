@@ -7,7 +7,7 @@ namespace Redemption
     /// <summary>
     /// COM view of a restriction comparing two properties of the same item with relop.
     /// </summary>
-    [Guid("2D91877A-468C-4802-8CD7-21F6BF776790"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("2D91877A-468C-4802-8CD7-21F6BF776790"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRestrictionCompareProps : _IRestriction
     {
         [DispId(10)]

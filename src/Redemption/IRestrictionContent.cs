@@ -8,7 +8,7 @@ namespace Redemption
     /// COM view of a content restriction; ulFuzzyLevel, ulPropTag and lpProp map to DispIds 10, 2
     /// and 3 as in the type library.
     /// </summary>
-    [Guid("AA6CCB5D-0F97-4A37-A077-8B49FB5BC60D"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("AA6CCB5D-0F97-4A37-A077-8B49FB5BC60D"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRestrictionContent : _IRestriction
     {
         [DispId(10)]

@@ -7,7 +7,7 @@ namespace Redemption
     /// <summary>
     /// COM view of an existence restriction; its only member sits at DispId 10, not 2.
     /// </summary>
-    [Guid("6CDD1F89-FC3B-401C-B1F1-932C48F45EB5"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("6CDD1F89-FC3B-401C-B1F1-932C48F45EB5"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRestrictionExist : _IRestriction
     {
         [DispId(10)]

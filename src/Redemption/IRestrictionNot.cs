@@ -7,7 +7,7 @@ namespace Redemption
     /// <summary>
     /// COM view of a NOT restriction; Restriction returns the wrapped child.
     /// </summary>
-    [Guid("2B539D9C-127A-4F10-855F-EF31C83D2007"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("2B539D9C-127A-4F10-855F-EF31C83D2007"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRestrictionNot : _IRestriction
     {
         [DispId(10)]

@@ -8,7 +8,7 @@ namespace Redemption
     /// COM view of an OR restriction collection; members are re-declared with new so calls go
     /// through this interface's slots.
     /// </summary>
-    [Guid("278EAD7A-2A45-4D4E-ACB4-A1A4AD9BB54B"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("278EAD7A-2A45-4D4E-ACB4-A1A4AD9BB54B"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRestrictionOr : _IRestrictionCollection
     {
         /// <summary>

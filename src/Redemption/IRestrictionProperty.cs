@@ -7,7 +7,7 @@ namespace Redemption
     /// <summary>
     /// COM view of a property restriction comparing ulPropTag against lpProp with relop.
     /// </summary>
-    [Guid("3D177BA8-BF8C-45E2-8CA2-20ACA6269A68"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("3D177BA8-BF8C-45E2-8CA2-20ACA6269A68"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRestrictionProperty : _IRestriction
     {
         [DispId(10)]

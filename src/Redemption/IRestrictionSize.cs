@@ -7,7 +7,7 @@ namespace Redemption
     /// <summary>
     /// COM view of a size restriction comparing a property's size against cb with relop.
     /// </summary>
-    [Guid("E16F1874-C5B1-4400-A9F0-08E7FD4D3F8C"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("E16F1874-C5B1-4400-A9F0-08E7FD4D3F8C"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRestrictionSize : _IRestriction
     {
         [DispId(10)]

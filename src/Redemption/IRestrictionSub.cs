@@ -8,7 +8,7 @@ namespace Redemption
     /// COM view of a subobject restriction; ulSubObject selects which sub-object Restriction
     /// applies to.
     /// </summary>
-    [Guid("62B6A513-3764-42CD-8410-9B81E8DFF135"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("62B6A513-3764-42CD-8410-9B81E8DFF135"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IRestrictionSub : _IRestriction
     {
         [DispId(10)]

@@ -8,7 +8,7 @@ namespace Redemption
     /// COM view of a safe appointment item; shares _ISafeItem's members, re-declared with new to
     /// keep this interface's slots.
     /// </summary>
-    [Guid("35EFAD55-134A-47BF-912A-44A9D9FD556F"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("35EFAD55-134A-47BF-912A-44A9D9FD556F"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISafeAppointmentItem : _ISafeItem
     {
         /// <summary>

@@ -8,7 +8,7 @@ namespace Redemption
     /// COM view of a safe contact item; shares _ISafeItem's members, re-declared with new to keep
     /// this interface's slots.
     /// </summary>
-    [Guid("3120A5E4-552D-4EDF-8C48-70C5D5FF22D2"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("3120A5E4-552D-4EDF-8C48-70C5D5FF22D2"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISafeContactItem : _ISafeItem
     {
         /// <summary>

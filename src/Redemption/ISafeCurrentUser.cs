@@ -8,7 +8,7 @@ namespace Redemption
     /// COM view of the current user; extends IAddressEntry, whose members are re-declared with new
     /// at their base DispIds.
     /// </summary>
-    [Guid("D7E6FB7C-A22F-4A9D-A89D-653D1AA37324"), ComImport, TypeLibType((short) 0x1040)]
+    [Guid("D7E6FB7C-A22F-4A9D-A89D-653D1AA37324"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISafeCurrentUser : IAddressEntry
     {
         /// <summary>
@@ -25,7 +25,7 @@ namespace Redemption
         /// <summary>
         /// TypeLibFunc 0x40 marks UpdateFreeBusy as hidden in the type library; it stays callable.
         /// </summary>
-        [TypeLibFunc((short) 0x40), DispId(0x307), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden), DispId(0x307), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         new void UpdateFreeBusy();
         /// <summary>
         /// Cleanup is this interface's own member at DispId 2, not inherited from IAddressEntry.

@@ -26,7 +26,7 @@ namespace Redemption {
         /// DispId -4 marks the standard enumerator member, which lets foreach walk the conflicts.
         /// </summary>
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }

@@ -263,7 +263,7 @@ namespace Redemption
     /// listed here; the other members of the interfaces they implement are not declared on these
     /// classes.
     /// </summary>
-    [ClassInterface(ClassInterfaceType.None), Guid("620D55B0-F2FB-464E-A278-B4308DB1DB2B"), ComImport, TypeLibType((short) 2)]
+    [ClassInterface(ClassInterfaceType.None), Guid("620D55B0-F2FB-464E-A278-B4308DB1DB2B"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SafeAppointmentItemClass : ISafeAppointmentItem, SafeAppointmentItem
     {
         /// <summary>
@@ -318,7 +318,7 @@ namespace Redemption
         public virtual extern bool IsDirty { [DispId(0x60040008), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] get; }
     }
 
-    [Guid("4FD5C4D3-6C15-4EA0-9EB9-EEE8FC74A91B"), TypeLibType((short) 2), ClassInterface(ClassInterfaceType.None), ComImport]
+    [Guid("4FD5C4D3-6C15-4EA0-9EB9-EEE8FC74A91B"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComImport]
     public class SafeContactItemClass : ISafeContactItem, SafeContactItem
     {
         [DispId(0xbadbad), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
