@@ -267,7 +267,7 @@ namespace GaltaRen
             // started it, which leaves a user's open session in place. This and the clearing
             // below run on both the success and the failure path, so no later call reuses
             // this Outlook instance.
-            if (m_oOutlookApplication != null && (m_bOutlookRunning == false))
+            if (m_oOutlookApplication != null && m_bOutlookRunning == false)
             {
                 m_oOutlookApplication.Quit();
             }
